@@ -1,0 +1,12 @@
+namespace Bolt
+{
+  /// <summary>
+  /// Length is stored apart from Data rather than derived from it.
+  /// </summary>
+  public class ByteArrayData
+  {
+    public byte[] Data { get; }
+
+    public int Length { get; }
+  }
+}

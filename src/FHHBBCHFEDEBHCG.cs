@@ -1,0 +1,18 @@
+/// <summary>
+/// Maps both ways between GAFGDGBHACGDHAD and FGEFBHHAGDHADGG, so the interfaces list them in both
+/// orders.
+/// </summary>
+public class FHHBBCHFEDEBHCG : ECDHBGHDDABEAFA<FGEFBHHAGDHADGG, GAFGDGBHACGDHAD>, CCFGCHBHGACDECC, CHFFCBCBGEBHDAD<FGEFBHHAGDHADGG, GAFGDGBHACGDHAD>, DGGCBEFBCBAFFCA<GAFGDGBHACGDHAD, FGEFBHHAGDHADGG>
+{
+
+    public override FGEFBHHAGDHADGG BCEBHABHAEFDBBE(GAFGDGBHACGDHAD auth)
+    {
+        return null;
+    }
+
+    public override GAFGDGBHACGDHAD GCCFFBBBAABCDBA(FGEFBHHAGDHADGG data)
+    {
+        return null;
+    }
+
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// None is zero, the default for any unset status.
+/// </summary>
+public enum FriendshipStatus
+{
+	None,
+	Blocked,
+	Initiator,
+	Friend,
+	Recipient,
+	Ignored
+}

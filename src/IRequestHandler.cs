@@ -1,0 +1,7 @@
+public interface IRequestHandler : GDDGCBCCECFABHG<HDGEBADDCEFFCBC, FDCDBCBFACAGGGE>
+{
+	/// <summary>
+	/// Uses the base interface's request and result types, adding a context argument.
+	/// </summary>
+	FDCDBCBFACAGGGE Handle(HDGEBADDCEFFCBC request, EEHBHHGCHECCFAB context);
+}

@@ -1,0 +1,14 @@
+public enum SocialNetwork
+{
+	/// <summary>
+	/// Default is zero; reordering members changes their numeric values.
+	/// </summary>
+	Default,
+	Vk,
+	Facebook,
+	Youtube,
+	TikTok,
+	Instagram,
+	Twitter,
+	Discord
+}
