@@ -72,7 +72,7 @@ namespace Bolt
 
         // A pending connect task is reused, so Connect runs at most once while it is stored,
         // however many callers wait.
-        _connection = _connection ?? Connect();
+        _connection = _connection ?? ConnectOnce();
 
         return _connection;
       }

@@ -70,11 +70,7 @@ namespace Bolt
       // initialization has not finished, and it stays set after a failure until Reset.
       IsInitialized = true;
 
-      lock (_dependencies)
-      {
-        // Registered dependencies are discarded when initialization starts.
-        _dependencies.Clear();
-      }
+      await InitializeDependencies(DependencyType.Execution);
 
       await InitializeSafe();
     }
@@ -83,6 +79,7 @@ namespace Bolt
     {
       try
       {
+        await Initialize();
         await OnInitializeAsync();
       }
       catch (Exception e)
@@ -105,6 +102,7 @@ namespace Bolt
       // Clearing the flag lets the next InitializeAsync run initialization again; added objects
       // are dropped.
       IsInitialized = false;
+      OnReset();
 
       lock (_objects)
       {

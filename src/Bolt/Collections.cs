@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using SysLinq = System.Linq;
 
 namespace Bolt
@@ -21,6 +22,12 @@ namespace Bolt
       source?.ForEach(item => { text += item; });
 
       return text;
+    }
+
+    public static async Task Seq<T>(this IEnumerable<T> source, Func<T, Task> action)
+    {
+      foreach (var item in source)
+        await action(item);
     }
 
     public static TResult[] SelectToArray<TSource, TResult>(this IEnumerable<TSource> source, Func<TSource, TResult> selector)

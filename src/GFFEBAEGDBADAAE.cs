@@ -1,0 +1,6 @@
+/// <summary>
+/// The lobby's service; Lobby only stores it.
+/// </summary>
+public interface GFFEBAEGDBADAAE
+{
+}
