@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -56,13 +57,13 @@ public class Lobby
 
     public IDictionary<string, string> Metadata { get; internal set; }
 
-    public FBAFEGFGFHCBAHE[] Members { get; private set; }
+    public FBAFEGFGFHCBAHE[] Members { get; private set; } = new FBAFEGFGFHCBAHE[0];
 
-    public FBAFEGFGFHCBAHE[] Spectators { get; private set; }
+    public FBAFEGFGFHCBAHE[] Spectators { get; private set; } = new FBAFEGFGFHCBAHE[0];
 
-    public FBAFEGFGFHCBAHE[] MemberInvites { get; private set; }
+    public FBAFEGFGFHCBAHE[] MemberInvites { get; private set; } = new FBAFEGFGFHCBAHE[0];
 
-    public FBAFEGFGFHCBAHE[] SpectatorInvites { get; private set; }
+    public FBAFEGFGFHCBAHE[] SpectatorInvites { get; private set; } = new FBAFEGFGFHCBAHE[0];
 
     /// <summary>
     /// Write-only: internal code can swap the service and listener but cannot read them back here.
@@ -79,116 +80,151 @@ public class Lobby
 
     public int MemberCount
     {
-        get { return 0; }
+        get { return Members.Length; }
     }
 
     public bool IsFull
     {
-        get { return false; }
+        get { return MemberCount >= MaxMembers; }
     }
 
     public string DisplayName
     {
-        get { return null; }
+        get { return string.IsNullOrWhiteSpace(Name) ? Id : Name; }
     }
 
     public bool IsMember(FBAFEGFGFHCBAHE friend)
     {
-        return false;
+        return IsMember(friend.Id);
     }
 
     public bool IsMember(string memberId)
     {
-        return false;
+        return GetMember(memberId) != null;
     }
 
     public bool IsSpectator(FBAFEGFGFHCBAHE friend)
     {
-        return false;
+        return IsSpectator(friend.Id);
     }
 
     public bool IsSpectator(string spectatorId)
     {
-        return false;
+        return GetSpectator(spectatorId) != null;
     }
 
     public bool IsInvitedAsMember(FBAFEGFGFHCBAHE friend)
     {
-        return false;
+        return IsInvitedAsMember(friend.Id);
     }
 
     public bool IsInvitedAsMember(string id)
     {
-        return false;
+        return GetMemberInvite(id) != null;
     }
 
     public bool IsInvitedAsSpectator(FBAFEGFGFHCBAHE friend)
     {
-        return false;
+        return IsInvitedAsSpectator(friend.Id);
     }
 
     public bool IsInvitedAsSpectator(string id)
     {
-        return false;
+        return GetSpectatorInvite(id) != null;
     }
 
     public FBAFEGFGFHCBAHE GetMember(string id)
     {
-        return null;
+        return Find(Members, id);
     }
 
     public FBAFEGFGFHCBAHE GetSpectator(string id)
     {
-        return null;
+        return Find(Spectators, id);
     }
 
     public FBAFEGFGFHCBAHE GetMemberInvite(string id)
     {
-        return null;
+        return Find(MemberInvites, id);
     }
 
     public FBAFEGFGFHCBAHE GetSpectatorInvite(string id)
     {
-        return null;
+        return Find(SpectatorInvites, id);
     }
 
     internal void AddMember(FBAFEGFGFHCBAHE user)
     {
+        Members = Members.Append(user).ToArray();
+        SetOwner(user);
     }
 
     internal void UpdateMember(FBAFEGFGFHCBAHE updated)
     {
+        Members = Replace(Members, updated);
+        SetOwner(updated);
     }
 
     internal void RemoveMember(FBAFEGFGFHCBAHE user)
     {
+        Members = Without(Members, user);
     }
 
     internal void AddSpectator(FBAFEGFGFHCBAHE user)
     {
+        Spectators = Spectators.Append(user).ToArray();
     }
 
     internal void UpdateSpectator(FBAFEGFGFHCBAHE updated)
     {
+        Spectators = Replace(Spectators, updated);
     }
 
     internal void AddMemberInvite(FBAFEGFGFHCBAHE user)
     {
+        MemberInvites = MemberInvites.Append(user).ToArray();
     }
 
     internal void AddSpectatorInvite(FBAFEGFGFHCBAHE user)
     {
+        SpectatorInvites = SpectatorInvites.Append(user).ToArray();
     }
 
     internal void RemoveSpectator(FBAFEGFGFHCBAHE user)
     {
+        Spectators = Without(Spectators, user);
     }
 
     internal void RemoveMemberInvite(FBAFEGFGFHCBAHE user)
     {
+        MemberInvites = Without(MemberInvites, user);
     }
 
     internal void RemoveSpectatorInvite(FBAFEGFGFHCBAHE user)
     {
+        SpectatorInvites = Without(SpectatorInvites, user);
+    }
+
+    private void SetOwner(FBAFEGFGFHCBAHE user)
+    {
+        if (user.Id == OwnerId)
+        {
+            Owner = user;
+        }
+    }
+
+    private static FBAFEGFGFHCBAHE Find(FBAFEGFGFHCBAHE[] users, string id)
+    {
+        return users.FirstOrDefault(user => user.Id == id);
+    }
+
+    private static FBAFEGFGFHCBAHE[] Replace(FBAFEGFGFHCBAHE[] users, FBAFEGFGFHCBAHE updated)
+    {
+        return users.Select(user => user.Id == updated.Id ? updated : user).ToArray();
+    }
+
+    private static FBAFEGFGFHCBAHE[] Without(FBAFEGFGFHCBAHE[] users, FBAFEGFGFHCBAHE removed)
+    {
+        return users.Where(user => user.Id != removed.Id).ToArray();
     }
 }
