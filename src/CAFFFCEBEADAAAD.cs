@@ -8,15 +8,24 @@ class CAFFFCEBEADAAAD : DDHFGEGBABGEGHA
     /// <summary>
     /// A plain List is not thread-safe, so add and flush from one thread.
     /// </summary>
-    private readonly List<EDCADEFABFCGAEB> pending;
+    private readonly List<EDCADEFABFCGAEB> pending = new List<EDCADEFABFCGAEB>();
+
+    public CAFFFCEBEADAAAD(HABCGBGFABFDFAD sender)
+    {
+        this.sender = sender;
+    }
 
     public void GBAFCBEDBGEGHDC(string name, string data, int count)
     {
+        pending.Add(EDCADEFABFCGAEB.GBBGGHAFHBHGDDA(name, data, count, true));
     }
 
     public Task GHEGBFDHAHBBECG()
     {
-        return default;
+        string payload = pending.ADAACDFEDBDCBCG();
+        pending.ForEach(item => item.Dispose());
+        pending.Clear();
+        return sender.DDHFDHBFAGBBDEC(payload);
     }
 
 }

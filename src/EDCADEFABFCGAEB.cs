@@ -7,7 +7,7 @@ class EDCADEFABFCGAEB : IDisposable
     /// Shared by every thread, so ConcurrentQueue lets instances be returned and taken without
     /// locks.
     /// </summary>
-    private readonly static ConcurrentQueue<EDCADEFABFCGAEB> pool;
+    private readonly static ConcurrentQueue<EDCADEFABFCGAEB> pool = new ConcurrentQueue<EDCADEFABFCGAEB>();
 
     private int kind;
 
@@ -19,31 +19,40 @@ class EDCADEFABFCGAEB : IDisposable
 
     public int BCFCHCGCBEACFCC
     {
-        get { return default; }
-        set { }
+        get { return kind; }
+        set { kind = value; }
     }
 
     public string ABCHCHAGCDHADCB
     {
-        get { return default; }
-        set { }
+        get { return name; }
+        set { name = value; }
     }
 
     public string CEHHAFBEDCCECFD
     {
-        get { return default; }
-        set { }
+        get { return data; }
+        set { data = value; }
     }
 
     public int FBECGFFGBHHBEEC
     {
-        get { return default; }
-        set { }
+        get { return count; }
+        set { count = value; }
     }
 
     public static EDCADEFABFCGAEB GBBGGHAFHBHGDDA(string name, string data, int count, bool flag)
     {
-        return default(EDCADEFABFCGAEB);
+        if (!pool.TryDequeue(out EDCADEFABFCGAEB item))
+        {
+            item = new EDCADEFABFCGAEB();
+        }
+
+        item.kind = flag ? 1 : 0;
+        item.name = name;
+        item.data = data;
+        item.count = count;
+        return item;
     }
 
     /// <summary>
@@ -51,6 +60,11 @@ class EDCADEFABFCGAEB : IDisposable
     /// </summary>
     public void Dispose()
     {
+        kind = 0;
+        name = null;
+        data = null;
+        count = 0;
+        pool.Enqueue(this);
     }
 
 }

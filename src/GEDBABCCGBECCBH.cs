@@ -1,11 +1,19 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json;
 
 static class GEDBABCCGBECCBH
 {
 
     internal static string ADAACDFEDBDCBCG(this EDCADEFABFCGAEB item)
     {
-        return default;
+        return JsonSerializer.Serialize(new
+        {
+            kind = item.BCFCHCGCBEACFCC,
+            name = item.ABCHCHAGCDHADCB,
+            data = item.CEHHAFBEDCCECFD,
+            count = item.FBECGFFGBHHBEEC
+        });
     }
 
     /// <summary>
@@ -13,7 +21,7 @@ static class GEDBABCCGBECCBH
     /// </summary>
     internal static string ADAACDFEDBDCBCG(this IEnumerable<EDCADEFABFCGAEB> items)
     {
-        return null;
+        return "[" + string.Join(",", items.Select(item => item.ADAACDFEDBDCBCG())) + "]";
     }
 
 }

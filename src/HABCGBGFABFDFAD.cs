@@ -1,19 +1,26 @@
+using System;
 using System.Threading.Tasks;
 
 class HABCGBGFABFDFAD : CFHDFBHCDBDBEAA
 {
     private readonly DEBGHCADGCHFAEE config;
 
-    private readonly DGDEADDBDCCAGEC client;
+    private readonly IWebRequestClient client;
+
+    public HABCGBGFABFDFAD(DEBGHCADGCHFAEE config, IWebRequestClient client)
+    {
+        this.config = config;
+        this.client = client;
+    }
 
     private string FirstValue
     {
-        get { return default; }
+        get { return config.Address; }
     }
 
     private string SecondValue
     {
-        get { return default; }
+        get { return config.PayloadName; }
     }
 
     /// <summary>
@@ -21,7 +28,8 @@ class HABCGBGFABFDFAD : CFHDFBHCDBDBEAA
     /// </summary>
     public Task CDBECAEGHEGCEEF(string name, string data, int count = 1)
     {
-        return default;
+        using var item = EDCADEFABFCGAEB.GBBGGHAFHBHGDDA(name, data, count, false);
+        return DDHFDHBFAGBBDEC(item.ADAACDFEDBDCBCG());
     }
 
     /// <summary>
@@ -30,17 +38,18 @@ class HABCGBGFABFDFAD : CFHDFBHCDBDBEAA
     /// </summary>
     public Task HFGGBAHGECFEAAF(string name, string data, int count)
     {
-        return default;
+        using var item = EDCADEFABFCGAEB.GBBGGHAFHBHGDDA(name, data, count, true);
+        return DDHFDHBFAGBBDEC(item.ADAACDFEDBDCBCG());
     }
 
     public DDHFGEGBABGEGHA FEGDDBAFFCGEGGA()
     {
-        return null;
+        return new CAFFFCEBEADAAAD(this);
     }
 
     internal Task DDHFDHBFAGBBDEC(string payload)
     {
-        return default;
+        return client.PostRequest(FirstValue, SecondValue + "=" + Uri.EscapeDataString(payload));
     }
 
 }
