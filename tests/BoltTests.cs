@@ -33,6 +33,7 @@ public class BoltTests
         private readonly List<string> log;
         private readonly string name;
         public string Failure;
+        public Task Gate = Task.CompletedTask;
 
         public Recorder(List<string> log, string name, IBoltSubModel dependency = null)
         {
@@ -44,15 +45,15 @@ public class BoltTests
             }
         }
 
-        protected override Task Initialize()
+        protected override async Task Initialize()
         {
             if (Failure != null)
             {
                 throw new InvalidOperationException(Failure);
             }
 
+            await Gate;
             log.Add(name);
-            return Task.CompletedTask;
         }
 
         protected override void OnReset() => log.Add("reset");
@@ -113,24 +114,34 @@ public class BoltTests
     {
         var log = new List<string>();
         var dependency = new Recorder<int>(log, "dependency");
-        var model = new Recorder<string>(log, "model", dependency);
+        var gate = new TaskCompletionSource<bool>();
+        var model = new Recorder<string>(log, "model", dependency) { Gate = gate.Task };
 
-        await Task.WhenAll(model.InitializeAsync(), model.InitializeAsync());
-        await model.InitializeAsync();
+        var first = model.InitializeAsync();
+        var second = model.InitializeAsync();
+        Assert.False(second.IsCompleted);
+
+        gate.SetResult(true);
+        Assert.True(await second);
+        await Task.WhenAll(first, model.InitializeAsync());
 
         Assert.Equal(new[] { "dependency", "model" }, log);
         Assert.True(dependency.IsInitialized);
     }
 
     [Fact]
-    public async Task FailedInitializeIsRethrownWithItsMessageWhenQueueIsDrained()
+    public async Task FailedInitializeIsRethrownWhenQueueIsDrainedAndCanBeRetried()
     {
         var model = new Recorder<int>(new List<string>(), "model") { Failure = "no save session" };
 
-        Assert.True(await model.InitializeAsync());
+        Assert.False(await model.InitializeAsync());
+        Assert.False(model.IsInitialized);
 
-        var error = Assert.Throws<Exception>(() => new TestApi().ActionInvoke());
+        var error = Assert.Throws<InvalidOperationException>(() => new TestApi().ActionInvoke());
         Assert.Equal("no save session", error.Message);
+
+        model.Failure = null;
+        Assert.True(await model.InitializeAsync());
     }
 
     [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Threading.Tasks;
 
 // ReSharper disable LoopCanBeConvertedToQuery , InconsistentlySynchronizedField, NonAtomicCompoundOperator
@@ -45,18 +46,22 @@ namespace Bolt
 
     private readonly List<object> _objects = new List<object>();
 
+    private Task _initialization = Task.CompletedTask;
+
     public async Task<bool> InitializeAsync()
     {
-      // Always yields true; failures are swallowed here and resurface through the main-thread
-      // queue.
+      // Yields false when initialization failed; the failure is swallowed here and resurfaces
+      // through the main-thread queue.
       if (IsInitialized)
       {
-        return true;
+        // A concurrent second caller waits for the initialization that is running.
+        await _initialization;
+        return IsInitialized;
       }
 
-      await InitializeInternal().SuppressExceptions();
+      await (_initialization = InitializeInternal().SuppressExceptions());
 
-      return true;
+      return IsInitialized;
     }
 
     private async Task InitializeInternal()
@@ -66,8 +71,8 @@ namespace Bolt
         return;
       }
 
-      // Set before awaiting, so a concurrent second call returns at once even though
-      // initialization has not finished, and it stays set after a failure until Reset.
+      // Set before awaiting, so a concurrent second call waits for this one instead of starting
+      // again; a failure clears it.
       IsInitialized = true;
 
       await InitializeDependencies(DependencyType.Execution);
@@ -84,9 +89,10 @@ namespace Bolt
       }
       catch (Exception e)
       {
-        // Rethrown on the thread that drains the queue; only the message survives, not the type or
-        // stack trace.
-        MainThreadDispatcher.Instance.Enqueue(() => throw new Exception(e.Message));
+        IsInitialized = false;
+
+        // Rethrown on the thread that drains the queue, with its type and stack trace.
+        MainThreadDispatcher.Instance.Enqueue(() => ExceptionDispatchInfo.Throw(e));
       }
     }
 
@@ -160,7 +166,7 @@ namespace Bolt
 
     internal IReadOnlyCollection<object> GetObjects()
     {
-      return _objects.ToArray();
+      return GetObjectsSnapshot();
     }
 
     private IReadOnlyCollection<object> GetObjectsSnapshot()

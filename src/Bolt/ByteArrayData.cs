@@ -8,5 +8,11 @@ namespace Bolt
     public byte[] Data { get; }
 
     public int Length { get; }
+
+    public ByteArrayData(byte[] data, int length)
+    {
+      Data = data;
+      Length = length;
+    }
   }
 }
