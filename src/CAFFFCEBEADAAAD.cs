@@ -8,7 +8,7 @@ class CAFFFCEBEADAAAD : DDHFGEGBABGEGHA
     /// <summary>
     /// A plain List is not thread-safe, so add and flush from one thread.
     /// </summary>
-    private readonly List<EDCADEFABFCGAEB> pending = new List<EDCADEFABFCGAEB>();
+    private readonly List<StatsEvent> pending = new List<StatsEvent>();
 
     public CAFFFCEBEADAAAD(HABCGBGFABFDFAD sender)
     {
@@ -17,12 +17,12 @@ class CAFFFCEBEADAAAD : DDHFGEGBABGEGHA
 
     public void GBAFCBEDBGEGHDC(string name, string data, int count)
     {
-        pending.Add(EDCADEFABFCGAEB.GBBGGHAFHBHGDDA(name, data, count, true));
+        pending.Add(StatsEvent.Take(name, data, count, true));
     }
 
     public Task GHEGBFDHAHBBECG()
     {
-        string payload = pending.ADAACDFEDBDCBCG();
+        string payload = pending.ToJson();
         pending.ForEach(item => item.Dispose());
         pending.Clear();
         return sender.DDHFDHBFAGBBDEC(payload);

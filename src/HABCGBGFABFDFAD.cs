@@ -28,8 +28,8 @@ class HABCGBGFABFDFAD : CFHDFBHCDBDBEAA
     /// </summary>
     public Task CDBECAEGHEGCEEF(string name, string data, int count = 1)
     {
-        using var item = EDCADEFABFCGAEB.GBBGGHAFHBHGDDA(name, data, count, false);
-        return DDHFDHBFAGBBDEC(item.ADAACDFEDBDCBCG());
+        using var item = StatsEvent.Take(name, data, count, false);
+        return DDHFDHBFAGBBDEC(item.ToJson());
     }
 
     /// <summary>
@@ -38,8 +38,8 @@ class HABCGBGFABFDFAD : CFHDFBHCDBDBEAA
     /// </summary>
     public Task HFGGBAHGECFEAAF(string name, string data, int count)
     {
-        using var item = EDCADEFABFCGAEB.GBBGGHAFHBHGDDA(name, data, count, true);
-        return DDHFDHBFAGBBDEC(item.ADAACDFEDBDCBCG());
+        using var item = StatsEvent.Take(name, data, count, true);
+        return DDHFDHBFAGBBDEC(item.ToJson());
     }
 
     public DDHFGEGBABGEGHA FEGDDBAFFCGEGGA()

@@ -58,12 +58,12 @@ public class StatisticsTests
     [Fact]
     public void PooledEventComesBackWithOnlyItsNewValues()
     {
-        var first = EDCADEFABFCGAEB.GBBGGHAFHBHGDDA("old", "data", 5, true);
+        var first = StatsEvent.Take("old", "data", 5, true);
         first.Dispose();
 
-        var taken = Enumerable.Range(0, 10).Select(_ => EDCADEFABFCGAEB.GBBGGHAFHBHGDDA("new", null, 1, false)).ToArray();
+        var taken = Enumerable.Range(0, 10).Select(_ => StatsEvent.Take("new", null, 1, false)).ToArray();
 
         Assert.Contains(first, taken);
-        Assert.Equal((0, "new", null, 1), (first.BCFCHCGCBEACFCC, first.ABCHCHAGCDHADCB, first.CEHHAFBEDCCECFD, first.FBECGFFGBHHBEEC));
+        Assert.Equal((0, "new", null, 1), (first.Kind, first.Name, first.Data, first.Count));
     }
 }

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Concurrent;
 
-class EDCADEFABFCGAEB : IDisposable
+class StatsEvent : IDisposable
 {
     /// <summary>
     /// Shared by every thread, so ConcurrentQueue lets instances be returned and taken without
     /// locks.
     /// </summary>
-    private readonly static ConcurrentQueue<EDCADEFABFCGAEB> pool = new ConcurrentQueue<EDCADEFABFCGAEB>();
+    private readonly static ConcurrentQueue<StatsEvent> pool = new ConcurrentQueue<StatsEvent>();
 
     private int kind;
 
@@ -17,35 +17,35 @@ class EDCADEFABFCGAEB : IDisposable
 
     private int count;
 
-    public int BCFCHCGCBEACFCC
+    public int Kind
     {
         get { return kind; }
         set { kind = value; }
     }
 
-    public string ABCHCHAGCDHADCB
+    public string Name
     {
         get { return name; }
         set { name = value; }
     }
 
-    public string CEHHAFBEDCCECFD
+    public string Data
     {
         get { return data; }
         set { data = value; }
     }
 
-    public int FBECGFFGBHHBEEC
+    public int Count
     {
         get { return count; }
         set { count = value; }
     }
 
-    public static EDCADEFABFCGAEB GBBGGHAFHBHGDDA(string name, string data, int count, bool flag)
+    public static StatsEvent Take(string name, string data, int count, bool flag)
     {
-        if (!pool.TryDequeue(out EDCADEFABFCGAEB item))
+        if (!pool.TryDequeue(out StatsEvent item))
         {
-            item = new EDCADEFABFCGAEB();
+            item = new StatsEvent();
         }
 
         item.kind = flag ? 1 : 0;
