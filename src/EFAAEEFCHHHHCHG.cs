@@ -2,7 +2,7 @@ using System;
 
 class EFAAEEFCHHHHCHG : HFDFCCHDEEFEBFC, IDisposable
 {
-    private readonly CFHDFBHCDBDBEAA service;
+    private readonly IStatsClient service;
     private readonly AGBGFHDGBGCCDAC source;
 
     /// <summary>

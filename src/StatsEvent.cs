@@ -41,14 +41,14 @@ class StatsEvent : IDisposable
         set { count = value; }
     }
 
-    public static StatsEvent Take(string name, string data, int count, bool flag)
+    public static StatsEvent Take(string name, string data, int count, bool isSet)
     {
         if (!pool.TryDequeue(out StatsEvent item))
         {
             item = new StatsEvent();
         }
 
-        item.kind = flag ? 1 : 0;
+        item.kind = isSet ? 1 : 0;
         item.name = name;
         item.data = data;
         item.count = count;

@@ -6,9 +6,9 @@ using Xunit;
 
 public class StatisticsTests
 {
-    private static HABCGBGFABFDFAD Sender(StatsServer server)
+    private static StatsSender Sender(StatsServer server)
     {
-        return new HABCGBGFABFDFAD(new StatisticsSettings { Address = server.Address, PayloadName = "stats" }, new WebRequestClient());
+        return new StatsSender(new StatisticsSettings { Address = server.Address, PayloadName = "stats" }, new WebRequestClient());
     }
 
     private static JsonElement Payload((string Method, string Body) request)
@@ -32,7 +32,7 @@ public class StatisticsTests
     {
         using var server = new StatsServer();
 
-        await Sender(server).CDBECAEGHEGCEEF("kills", "map 1&2", 3);
+        await Sender(server).IncrementStat("kills", "map 1&2", 3);
 
         AssertEvent(Payload(Assert.Single(server.Requests)), 0, "kills", "map 1&2", 3);
     }
@@ -41,12 +41,12 @@ public class StatisticsTests
     public async Task BatchSendsItsEventsInOnePostAndEmpties()
     {
         using var server = new StatsServer();
-        var batch = Sender(server).FEGDDBAFFCGEGGA();
+        var batch = Sender(server).CreateBatch();
 
-        batch.GBAFCBEDBGEGHDC("level", "a", 2);
-        batch.GBAFCBEDBGEGHDC("score", "b", 7);
-        await batch.GHEGBFDHAHBBECG();
-        await batch.GHEGBFDHAHBBECG();
+        batch.SetStat("level", "a", 2);
+        batch.SetStat("score", "b", 7);
+        await batch.Commit();
+        await batch.Commit();
 
         var events = Payload(server.Requests[0]).EnumerateArray().ToArray();
         Assert.Equal(2, events.Length);

@@ -1,24 +1,24 @@
 using System;
 using System.Threading.Tasks;
 
-class HABCGBGFABFDFAD : CFHDFBHCDBDBEAA
+class StatsSender : IStatsClient
 {
     private readonly DEBGHCADGCHFAEE config;
 
     private readonly IWebRequestClient client;
 
-    public HABCGBGFABFDFAD(DEBGHCADGCHFAEE config, IWebRequestClient client)
+    public StatsSender(DEBGHCADGCHFAEE config, IWebRequestClient client)
     {
         this.config = config;
         this.client = client;
     }
 
-    private string FirstValue
+    private string Address
     {
         get { return config.Address; }
     }
 
-    private string SecondValue
+    private string PayloadName
     {
         get { return config.PayloadName; }
     }
@@ -26,30 +26,30 @@ class HABCGBGFABFDFAD : CFHDFBHCDBDBEAA
     /// <summary>
     /// The default count of 1 matches the interface declaration.
     /// </summary>
-    public Task CDBECAEGHEGCEEF(string name, string data, int count = 1)
+    public Task IncrementStat(string name, string data, int count = 1)
     {
         using var item = StatsEvent.Take(name, data, count, false);
-        return DDHFDHBFAGBBDEC(item.ToJson());
+        return Post(item.ToJson());
     }
 
     /// <summary>
     /// No default here, so callers using this class must pass count; through the interface it
     /// defaults to 1.
     /// </summary>
-    public Task HFGGBAHGECFEAAF(string name, string data, int count)
+    public Task SetStat(string name, string data, int count)
     {
         using var item = StatsEvent.Take(name, data, count, true);
-        return DDHFDHBFAGBBDEC(item.ToJson());
+        return Post(item.ToJson());
     }
 
-    public DDHFGEGBABGEGHA FEGDDBAFFCGEGGA()
+    public IStatsBatch CreateBatch()
     {
-        return new CAFFFCEBEADAAAD(this);
+        return new StatsBatch(this);
     }
 
-    internal Task DDHFDHBFAGBBDEC(string payload)
+    internal Task Post(string payload)
     {
-        return client.PostRequest(FirstValue, SecondValue + "=" + Uri.EscapeDataString(payload));
+        return client.PostRequest(Address, PayloadName + "=" + Uri.EscapeDataString(payload));
     }
 
 }
