@@ -33,8 +33,7 @@ namespace Bolt
     public static TResult[] SelectToArray<TSource, TResult>(this IEnumerable<TSource> source, Func<TSource, TResult> selector)
     {
       var selected = SysLinq.Enumerable.Select(source, selector);
-      var list = System.Linq.Enumerable.ToArray(selected);
-      return list;
+      return SysLinq.Enumerable.ToArray(selected);
     }
   }
 
@@ -44,7 +43,7 @@ namespace Bolt
     {
       // Removes everything, including items enqueued concurrently before the queue is seen empty.
       while (queue.IsEmpty == false)
-        queue.TryDequeue(out T result);
+        queue.TryDequeue(out _);
     }
   }
 }
